@@ -42,11 +42,19 @@ namespace Catalogue.UI.Book
         }
 
         /// <summary>
-        /// Always returns strNullName, whatever the id or language; the name maps are not read
-        /// here.
+        /// The Russian name when _isRu is true, else the Latin one; strNullName for an id with no
+        /// entry.
         /// </summary>
         static public String RegionName(int _nId, bool _isRu = true)
         {
+            try
+            {
+                String strName;
+                if ((_isRu ? m_mapRegionName : m_mapRegionNameLat).TryGetValue(_nId, out strName))
+                    return strName;
+            }
+            catch { }
+
             return strNullName;
         }
 

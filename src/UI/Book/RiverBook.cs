@@ -15,7 +15,7 @@ namespace Catalogue.UI.Book
         /// </summary>
         public const int nNullId = 0;
         /// <summary>
-        /// Name returned by both RiverName overloads, whatever id or code is passed in.
+        /// Name returned by both RiverName overloads for an id or code with no section.
         /// </summary>
         public const string strNullName = "Unknown";
 
@@ -86,11 +86,16 @@ namespace Catalogue.UI.Book
         /// </summary>
         /// <param name="_nId">id реки</param>
         /// <param name="_isRu">русское/латинское название</param>
-        /// <returns>название (всегда strNullName)</returns>
+        /// <returns>название (strNullName для неизвестного id)</returns>
         public static string RiverName(int _nId, bool _isRu = true)
         {
-            // Ignores both arguments. Any id, valid or not, and either language flag produce
-            // strNullName.
+            try
+            {
+                string strName;
+                if ((_isRu ? m_mapRiverName : m_mapRiverNameLat).TryGetValue(_nId, out strName))
+                    return strName;
+            }
+            catch { }
             return strNullName;
         }
 
@@ -99,11 +104,10 @@ namespace Catalogue.UI.Book
         /// </summary>
         /// <param name="_strRiver">код реки</param>
         /// <param name="_isRu">русское/латинское название</param>
-        /// <returns>название (всегда strNullName)</returns>
+        /// <returns>название (strNullName для неизвестного кода)</returns>
         public static string RiverName(string _strRiver, bool _isRu = true)
         {
-            // An unknown or null code becomes nNullId first. The result is strNullName in every
-            // case.
+            // An unknown or null code becomes nNullId first, which gives strNullName.
             return RiverName(RiverId(_strRiver), _isRu);
         }
 
