@@ -87,16 +87,10 @@ namespace Catalogue.UI.Catalog
 
         private void InitStrCoord()
         {
-            // The strings are filled once; later SetRect calls leave them as they are.
-            if (m_strTp == string.Empty || m_strLt == string.Empty || m_strBm == string.Empty || m_strRt == string.Empty)
-            {
-                // Each string takes the value in the order right, left, bottom, top, matching the
-                // CSV.
-                m_strTp = string.Format("{0}", (dRt * 180 / Math.PI).ToString("F5", System.Globalization.CultureInfo.InvariantCulture));
-                m_strLt = string.Format("{0}", (dLt * 180 / Math.PI).ToString("F5", System.Globalization.CultureInfo.InvariantCulture));
-                m_strBm = string.Format("{0}", (dBm * 180 / Math.PI).ToString("F5", System.Globalization.CultureInfo.InvariantCulture));
-                m_strRt = string.Format("{0}", (dTp * 180 / Math.PI).ToString("F5", System.Globalization.CultureInfo.InvariantCulture));
-            }
+            m_strTp = string.Format("{0}", (dTp * 180 / Math.PI).ToString("F5", System.Globalization.CultureInfo.InvariantCulture));
+            m_strLt = string.Format("{0}", (dLt * 180 / Math.PI).ToString("F5", System.Globalization.CultureInfo.InvariantCulture));
+            m_strBm = string.Format("{0}", (dBm * 180 / Math.PI).ToString("F5", System.Globalization.CultureInfo.InvariantCulture));
+            m_strRt = string.Format("{0}", (dRt * 180 / Math.PI).ToString("F5", System.Globalization.CultureInfo.InvariantCulture));
         }
     }
 }
