@@ -112,9 +112,6 @@ namespace Catalogue.UI.Catalog
             if (!IsPath(_strCatalogPath))
                 return false;
 
-            if (IsSaved)
-                return true;
-
             var Serializer = new XmlSerializer(m_lstCatalog.GetType());
             using (TextWriter writer = new StreamWriter(_strCatalogPath))
                 Serializer.Serialize(writer, m_lstCatalog);
