@@ -136,8 +136,30 @@ namespace Catalogue.UI.Catalog
             IsSaved = true;
         }
 
+        /// <summary>
+        /// Reads a Windows-1251 list of lines "name;scale;top;left;bottom;right"; a line that does not
+        /// parse, such as a header, is skipped, and a name already in the catalogue stays once.
+        /// </summary>
         public void ParseCsvFile(string _strCsvPath)
         {
+            using (StreamReader sr = new StreamReader(_strCsvPath, Encoding.GetEncoding(1251)))
+            {
+                string strLine;
+                while ((strLine = sr.ReadLine()) != null)
+                {
+                    try
+                    {
+                        string[] arrVal = strLine.Split(';');
+                        CatalogItem NewItem = new CatalogItem(arrVal[0], Int32.Parse(arrVal[1]));
+                        NewItem.SetRect(ParceCoord(arrVal[2]), ParceCoord(arrVal[3]), ParceCoord(arrVal[4]), ParceCoord(arrVal[5]));
+                        AddCatalogItem(NewItem);
+                    }
+                    catch
+                    { }
+                }
+            }
+
+            IsSaved = false;
         }
 
         private double ParceCoord(string _strVal)
