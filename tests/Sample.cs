@@ -2,6 +2,10 @@ using System;
 using System.IO;
 using System.Text;
 using Catalogue.UI.Catalog;
+using Xunit;
+
+// Mono on aarch64 has crashed loading assemblies on parallel test threads; run the tests in turn.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Catalogue.Tests
 {

@@ -88,16 +88,16 @@ namespace Catalogue.UI.Catalog
 
             // DSID: RCNM b11, RCID b14, EXPP b11, INTU b11, DSNM A, EDTN A, UPDN A, UADT A(8),
             // ISDT A(8), STED R(4), PRSP b11, PSDN A, PRED A, PROF b11, AGEN b12, COMT A
-            int nPos = S57Field(arrData, "DSID") + 7;
-            S57Text(arrData, ref nPos);
+            int nPos = S57Field(arrData, "DSID") + 7;                       // past RCNM, RCID, EXPP, INTU
+            S57Text(arrData, ref nPos);                                     // DSNM
             nVer = Int32.Parse(S57Text(arrData, ref nPos));
             nCor = Int32.Parse(S57Text(arrData, ref nPos));
             string strChange = Encoding.ASCII.GetString(arrData, nPos, 8);
             string strCreate = Encoding.ASCII.GetString(arrData, nPos + 8, 8);
-            nPos += 8 + 8 + 4 + 1;
-            S57Text(arrData, ref nPos);
-            S57Text(arrData, ref nPos);
-            nVendorCod = BitConverter.ToUInt16(arrData, nPos + 1);
+            nPos += 8 + 8 + 4 + 1;                                          // past UADT, ISDT, STED, PRSP
+            S57Text(arrData, ref nPos);                                     // PSDN
+            S57Text(arrData, ref nPos);                                     // PRED
+            nVendorCod = BitConverter.ToUInt16(arrData, nPos + 1);          // AGEN, after PROF
 
             nCreateY = Int32.Parse(strCreate.Substring(0, 4));
             nCreateM = Int32.Parse(strCreate.Substring(4, 2));
