@@ -9,7 +9,7 @@ namespace Catalogue.UI.Catalog
 {
     /// <summary>
     /// In-memory chart list plus the path it was last saved to or loaded from; IsSaved goes false
-    /// on every Add and true after Save or Load.
+    /// on every Add or import and true after Save or Load.
     /// </summary>
     public class Catalog
     {
