@@ -90,10 +90,10 @@ namespace Catalogue.UI.Catalog
             {
                 try
                 {
-                    // When the .nam file exists, its first line is returned; an empty file gives
-                    // null.
+                    // When the .nam file exists, its first line is returned; an empty file falls
+                    // back to the file name.
                     using (StreamReader sr = new StreamReader(strPathFile))
-                        return sr.ReadLine();
+                        return sr.ReadLine() ?? GetFileName(_strPathFile);
                 }
                 catch
                 { }
